@@ -725,6 +725,16 @@ namespace uBITX_Manager
                 (chkF7_13.Checked ? 0x40 : 0));
             InputData[62] = Frequency;
 
+            DisplayGrid();
+            EncodeComplete = true;
+
+        }
+
+        /// <summary>
+        /// Shows InputData in the grid.
+        /// </summary>
+        private void DisplayGrid()
+        {
             tblSrc.Clear();
             // The grid shows the image as 10 bytes per row, and each row header is its starting
             // offset.
@@ -749,8 +759,6 @@ namespace uBITX_Manager
                 grd1.Rows[i].HeaderCell.Value = (i * 10).ToString();
                 grd1.Rows[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             }
-            EncodeComplete = true;
-
         }
     }
 }
