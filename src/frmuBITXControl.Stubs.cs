@@ -18,27 +18,11 @@ namespace uBITX_Manager
         private void btnLPFAssit_Click(object sender, EventArgs e) { }
         private void btnLevelAutoInput_Click(object sender, EventArgs e) { }
         private void btnLoadFromQR_Click(object sender, EventArgs e) { }
-        private void btnOpen_Click(object sender, EventArgs e) { }
         private void btnReadExtendADC_Click(object sender, EventArgs e) { }
         private void btnRead_Click(object sender, EventArgs e) { }
         private void btnReset_Click(object sender, EventArgs e) { }
-        private void btnSaveFile_Click(object sender, EventArgs e) { }
         private void btnSelectWsprBand1_Click(object sender, EventArgs e) { }
         private void btnWrite_Click(object sender, EventArgs e) { }
-        private void chkA7Filter_CheckedChanged(object sender, EventArgs e) { }
-        private void chkCWAdjustFreq_CheckedChanged(object sender, EventArgs e) { }
-        private void chkIsLinux_CheckedChanged(object sender, EventArgs e) { }
-        private void tbxCWDelay_TextChanged(object sender, EventArgs e) { }
-        private void tbxCWSpeed_TextChanged(object sender, EventArgs e) { }
-        private void tbxCWStart_TextChanged(object sender, EventArgs e) { }
-        private void tbxF1_TextChanged(object sender, EventArgs e) { }
-        private void tbxF2_TextChanged(object sender, EventArgs e) { }
-        private void tbxF3_TextChanged(object sender, EventArgs e) { }
-        private void tbxF4_TextChanged(object sender, EventArgs e) { }
-        private void tbxF5_TextChanged(object sender, EventArgs e) { }
-        private void tbxF6_TextChanged(object sender, EventArgs e) { }
-        private void textBox2_TextChanged(object sender, EventArgs e) { }
-        private void btnDecode_Click(object sender, EventArgs e) { }
         private void tmrADCRead_Tick(object sender, EventArgs e) { }
         private void tmrADCRead2_Tick(object sender, EventArgs e) { }
         private void sPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e) { }

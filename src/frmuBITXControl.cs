@@ -759,6 +759,7 @@ namespace uBITX_Manager
                 grd1.Rows[i].HeaderCell.Value = (i * 10).ToString();
                 grd1.Rows[i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             }
+            btnSaveFile.Enabled = true;
         }
     }
 }

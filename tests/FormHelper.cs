@@ -11,6 +11,8 @@ class FormHelper : IDisposable
     public readonly frmuBITXControl Form = new frmuBITXControl();
     public readonly List<String> Messages = new List<String>();
     public String Answer = "OK";
+    // The file a file dialog is answered with; null answers Cancel.
+    public String FileAnswer = null;
     readonly Timer Closer = new Timer();
 
     public FormHelper()
@@ -19,8 +21,10 @@ class FormHelper : IDisposable
         Closer.Interval = 50;
         Closer.Tick += delegate
         {
+            Form Dialog = null;
             foreach (Form Open in Application.OpenForms)
             {
+                if (Open.GetType().Name == "DialogForm") Dialog = Open;
                 if (!Open.GetType().Name.Contains("MessageBox")) continue;
                 Messages.Add((String)Open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Open));
                 foreach (Control Item in Open.Controls)
@@ -28,8 +32,25 @@ class FormHelper : IDisposable
                 if (Open.Visible) Open.Close();
                 return;
             }
+            if (Dialog != null) AnswerFileDialog(Dialog);
         };
         Closer.Start();
+    }
+
+    void AnswerFileDialog(Form Dialog)
+    {
+        foreach (Control Item in Dialog.Controls)
+        {
+            if (Item is ComboBox && FileAnswer != null && ((ComboBox)Item).DropDownStyle == ComboBoxStyle.DropDown) Item.Text = FileAnswer;
+        }
+        foreach (Control Item in Dialog.Controls)
+        {
+            if (Item is Button && Item.Text != "Help" && (Item.Text == "Cancel") == (FileAnswer == null))
+            {
+                ((Button)Item).PerformClick();
+                return;
+            }
+        }
     }
 
     public T Get<T>(String Name)
