@@ -11,6 +11,8 @@ class FormHelper : IDisposable
     public readonly frmuBITXControl Form = new frmuBITXControl();
     public readonly List<String> Messages = new List<String>();
     public String Answer = "OK";
+    // Answers any other dialog the handlers open.
+    public Action<Form> OnDialog = null;
     // The file a file dialog is answered with; null answers Cancel.
     public String FileAnswer = null;
     readonly Timer Closer = new Timer();
@@ -24,7 +26,7 @@ class FormHelper : IDisposable
             Form Dialog = null;
             foreach (Form Open in Application.OpenForms)
             {
-                if (Open.GetType().Name == "DialogForm") Dialog = Open;
+                if (Open.GetType().Name == "DialogForm" || (Open.Modal && OnDialog != null)) Dialog = Open;
                 if (!Open.GetType().Name.Contains("MessageBox")) continue;
                 Messages.Add((String)Open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Open));
                 foreach (Control Item in Open.Controls)
@@ -32,7 +34,8 @@ class FormHelper : IDisposable
                 if (Open.Visible) Open.Close();
                 return;
             }
-            if (Dialog != null) AnswerFileDialog(Dialog);
+            if (Dialog != null && Dialog.GetType().Name == "DialogForm") AnswerFileDialog(Dialog);
+            else if (Dialog != null && Dialog.Visible) OnDialog(Dialog);
         };
         Closer.Start();
     }
@@ -51,6 +54,14 @@ class FormHelper : IDisposable
                 return;
             }
         }
+    }
+
+    // Sets the named inputs of a dialog, then presses one of its buttons.
+    public static void Press(Form Dialog, String Button, params String[] NamesAndTexts)
+    {
+        for (Int32 i = 0; i < NamesAndTexts.Length; i += 2) Dialog.Controls.Find(NamesAndTexts[i], true)[0].Text = NamesAndTexts[i + 1];
+        foreach (Control Item in Dialog.Controls)
+            if (Item is Button && Item.Text == Button) ((Button)Item).PerformClick();
     }
 
     public T Get<T>(String Name)
