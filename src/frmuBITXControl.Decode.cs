@@ -13,9 +13,7 @@ namespace uBITX_Manager
         /// </summary>
         private void btnDecode_Click(object sender, EventArgs e)
         {
-            for (Int32 i = 0; i < tblSrc.Rows.Count && i < 103; i++)
-                for (Int32 j = 0; j < 10; j++)
-                    if (tblSrc.Rows[i][j] is byte) InputData[(i * 10) + j] = (byte)tblSrc.Rows[i][j];
+            GridToImage();
             InputData.CopyTo(LastLoadData, 0);
 
             tbxMasterCal.Text = BitConverter.ToInt32(InputData, 0).ToString();
@@ -160,6 +158,14 @@ namespace uBITX_Manager
                 for (Int32 b = 0; b < 7; b++)
                     ((CheckBox)Controls.Find("chkF" + (i + 1).ToString() + Bits[b], true)[0]).Checked = (InputData[50 + (i * 2)] & (1 << b)) != 0;
             }
+        }
+
+        // Takes the grid's bytes into InputData, so values edited in the cells count.
+        private void GridToImage()
+        {
+            for (Int32 i = 0; i < tblSrc.Rows.Count && i < 103; i++)
+                for (Int32 j = 0; j < 10; j++)
+                    if (tblSrc.Rows[i][j] is byte) InputData[(i * 10) + j] = (byte)tblSrc.Rows[i][j];
         }
 
         private void SetText(String Name, String Text)
