@@ -110,7 +110,6 @@ public class RadioTests
             Radio.Settings("{ \"corrupt_requests\": true }");
             f.Check("chkUnEncode", true);
             f.Answer = "Yes";
-            f.Get<DataTable>("tblSrc").Rows.Add(f.Get<DataTable>("tblSrc").NewRow());
             f.Image[5] = 1;
             f.Click("btnWrite_Click");
             Assert.Contains("refused", f.Messages.Last());
