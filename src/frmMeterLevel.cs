@@ -42,7 +42,8 @@ namespace uBITX_Manager
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // The cast to byte holds because the designer caps every bar at 255.
+            // The cast to byte holds because the designer and tbxMaxValue_TextChanged cap every bar
+            // at 255.
             RstBytes[0] = (byte)tBar1.Value;
             RstBytes[1] = (byte)tBar2.Value;
             RstBytes[2] = (byte)tBar3.Value;
@@ -67,10 +68,10 @@ namespace uBITX_Manager
             else if (sender == btnSample6) index = 5;
             else if (sender == btnSample7) index = 6;
 
-            // The span comes from the text boxes, not from the bar bounds, so both text boxes must
-            // hold the intended range.
-            Int32 iMinValue = clsCommon.StrToInt(tbxMinValue.Text);
-            Int32 iMaxValue = clsCommon.StrToInt(tbxMaxValue.Text);
+            // The span comes from the bar bounds, which the text boxes set when they hold a valid
+            // range, so every value lies within the bars.
+            Int32 iMinValue = tBar1.Minimum;
+            Int32 iMaxValue = tBar1.Maximum;
             Int32 iLenValue = iMaxValue - iMinValue;
 
             tBar1.Value = iMinValue + iLenValue * TuneSteps[index,0] / 100;
@@ -177,8 +178,11 @@ namespace uBITX_Manager
             Int32 iMaxValue = clsCommon.StrToInt(tbxMaxValue.Text);
             if (iMaxValue < 1) return;
             
-            // The value is clamped so the maximum never drops below the current minimum.
-            if (iMaxValue < tBar1.Minimum) iMaxValue = tBar1.Minimum;
+            // Values below the minimum are ignored, so a maximum typed digit by digit leaves the
+            // bounds and the bar values as they were until it is whole.
+            if (iMaxValue < tBar1.Minimum) return;
+            // The maximum is capped at 255, since OK stores each bar as a byte.
+            if (iMaxValue > 255) iMaxValue = 255;
             tBar1.Maximum = iMaxValue;
             tBar2.Maximum = tBar1.Maximum;
             tBar3.Maximum = tBar1.Maximum;

@@ -110,6 +110,36 @@ public class ToolsTests
     }
 
     [Fact]
+    public void MeterAssistantSamplesWithinTheBarsAndABytesRange()
+    {
+        using (FormHelper f = new FormHelper())
+        {
+            f["tbxLevel1"] = "120";
+            f["tbxLevel8"] = "190";
+            Exception Failure = null;
+            bool Pressed = false;
+            f.OnDialog = d =>
+            {
+                if (Pressed) return;
+                Pressed = true;
+                try
+                {
+                    // A minimum of 0 is ignored, and a maximum of 300 is more than a byte holds.
+                    d.Controls.Find("tbxMinValue", true)[0].Text = "0";
+                    d.Controls.Find("tbxMaxValue", true)[0].Text = "300";
+                    ((Button)d.Controls.Find("btnSample1", true)[0]).PerformClick();
+                }
+                catch (Exception ex) { Failure = ex; }
+                ((Button)d.Controls.Find("btnOK", true)[0]).PerformClick();
+            };
+            f.Click("btnLevelAutoInput_Click");
+            Assert.Null(Failure);
+            Assert.Equal("120", f["tbxLevel1"]);
+            Assert.Equal("255", f["tbxLevel8"]);
+        }
+    }
+
+    [Fact]
     public void FactorySettingReplacesTheCalibrationUntilWrite()
     {
         using (RadioStandIn Radio = new RadioStandIn())
