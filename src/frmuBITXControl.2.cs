@@ -816,8 +816,8 @@ namespace uBITX_Manager
             "9600",
             "14400",
             "28800",
-            "36000",
-            "115000"});
+            "38400",
+            "115200"});
             this.cmbBaudRate.Location = new System.Drawing.Point(100, 29);
             this.cmbBaudRate.Name = "cmbBaudRate";
             this.cmbBaudRate.Size = new System.Drawing.Size(80, 20);
