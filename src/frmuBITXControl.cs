@@ -260,6 +260,14 @@ namespace uBITX_Manager
                 }
             }
 
+            // The form holds ten band rows.
+            if (GroupCount > 10)
+            {
+                MessageBox.Show("Band Count range is 0 ~ 10", "Error");
+                tbxBandCount.Focus();
+                return;
+            }
+
             // Bands must be ascending and must not overlap. Each From must be above the previous
             // To. PrevTo starts at 0, so the first From must be above 0.
             if (GroupCount > 0)
