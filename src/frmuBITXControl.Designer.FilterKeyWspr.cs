@@ -8,7 +8,7 @@ namespace uBITX_Manager
 {
     public partial class frmuBITXControl : Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeFilterKeyAndWsprGroups()
         {
             this.label282.Text = "MHz";
             this.label282.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

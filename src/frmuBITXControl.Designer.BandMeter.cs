@@ -10,7 +10,7 @@ namespace uBITX_Manager
 		/// <summary>
 		/// Only sets properties, so every control must be constructed before this runs.
 		/// </summary>
-		private void InitializeComponentPart4() {
+		private void InitializeBandAndMeterGroups() {
 			this.groupBox8.Location = new System.Drawing.Point(129, 257);
 			this.groupBox8.Name = "groupBox8";
 			this.groupBox8.Size = new System.Drawing.Size(487, 84);

@@ -14,7 +14,7 @@ namespace uBITX_Manager
         /// Top-docked groups stack vertically: groupBox3 at 724 plus height 474 gives 1198, where
         /// panel7 begins.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeCwTuneAndVfoGroups()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmuBITXControl));
 

@@ -21,7 +21,7 @@ namespace uBITX_Manager
         /// Sets up the controls that no other part sets up, adds the top-level panels to the form
         /// and resumes every layout that InitializeComponent suspended.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeCalibrationAndLayout()
         {
             // 
             // panel3
