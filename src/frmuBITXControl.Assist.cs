@@ -68,7 +68,7 @@ namespace uBITX_Manager
         /// The radio's stock low-pass switching as a starting point: up to 7 MHz TXC, 7-14 MHz
         /// TXB, 14-21 MHz TXA, 21-30 MHz none; the other rows 0 and unchecked.
         /// </summary>
-        private void btnLPFAssit_Click(object sender, EventArgs e)
+        private void btnLPFAssist_Click(object sender, EventArgs e)
         {
             String[] To = { "7", "14", "21", "30", "0", "0", "0" };
             String[] Checked = { "_C", "_B", "_A", "", "", "", "" };

@@ -39,7 +39,7 @@ namespace uBITX_Manager
 
             for (Int32 i = 0; i < 10; i++) tblSrc.Columns.Add(i.ToString(), typeof(byte));
             // The boxes that follow a check box start in its state.
-            chkA7Filter_CheckedChanged(this, EventArgs.Empty);
+            chkD10Filter_CheckedChanged(this, EventArgs.Empty);
             chkCWAdjustFreq_CheckedChanged(this, EventArgs.Empty);
         }
 

@@ -242,9 +242,8 @@ namespace uBITX_Manager
             gbxAdjustCWFreq.Enabled = chkCWAdjustFreq.Checked;
         }
 
-        // Wired to chkD10Filter: the D10-D13 boxes of the seven rows are used only while it is
-        // checked.
-        private void chkA7Filter_CheckedChanged(object sender, EventArgs e)
+        // The D10-D13 boxes of the seven rows are used only while chkD10Filter is checked.
+        private void chkD10Filter_CheckedChanged(object sender, EventArgs e)
         {
             for (Int32 i = 1; i <= 7; i++)
                 for (Int32 b = 10; b <= 13; b++)
@@ -258,7 +257,7 @@ namespace uBITX_Manager
         }
 
         // Nothing to update while the TX tune type is typed: Encode checks it.
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void tbxTuneTXType_TextChanged(object sender, EventArgs e)
         {
         }
     }

@@ -21,7 +21,7 @@ namespace uBITX_Manager
             this.tbxTuneTXType.TabIndex = 1;
             this.tbxTuneTXType.Text = "0";
             this.tbxTuneTXType.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbxTuneTXType.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.tbxTuneTXType.TextChanged += new System.EventHandler(this.tbxTuneTXType_TextChanged);
             //
             // label23
             //
@@ -336,7 +336,7 @@ namespace uBITX_Manager
             this.btnGetAdcValue.TabIndex = 63;
             this.btnGetAdcValue.Text = "Read ADC";
             this.btnGetAdcValue.UseVisualStyleBackColor = true;
-            this.btnGetAdcValue.Click += new System.EventHandler(this.btnGetAdcValue_Click_1);
+            this.btnGetAdcValue.Click += new System.EventHandler(this.btnGetAdcValue_Click);
             //
             // label117
             //

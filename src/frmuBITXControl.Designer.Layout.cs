@@ -436,7 +436,7 @@ namespace uBITX_Manager
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel pnlMain;
         private System.Windows.Forms.GroupBox gbxCustomFilter;
-        private System.Windows.Forms.Button btnLPFAssit;
+        private System.Windows.Forms.Button btnLPFAssist;
         private System.Windows.Forms.CheckBox chkD10Filter;
         private System.Windows.Forms.Panel panel18;
         private System.Windows.Forms.CheckBox chkF7_13;

@@ -39,7 +39,7 @@ namespace uBITX_Manager
             this.panel1 = new System.Windows.Forms.Panel();
             this.pnlMain = new System.Windows.Forms.Panel();
             this.gbxCustomFilter = new System.Windows.Forms.GroupBox();
-            this.btnLPFAssit = new System.Windows.Forms.Button();
+            this.btnLPFAssist = new System.Windows.Forms.Button();
             this.chkD10Filter = new System.Windows.Forms.CheckBox();
             this.panel18 = new System.Windows.Forms.Panel();
             this.chkF7_13 = new System.Windows.Forms.CheckBox();
@@ -940,7 +940,7 @@ namespace uBITX_Manager
             // 
             // gbxCustomFilter
             // 
-            this.gbxCustomFilter.Controls.Add(this.btnLPFAssit);
+            this.gbxCustomFilter.Controls.Add(this.btnLPFAssist);
             this.gbxCustomFilter.Controls.Add(this.chkD10Filter);
             this.gbxCustomFilter.Controls.Add(this.panel18);
             this.gbxCustomFilter.Controls.Add(this.panel17);
@@ -960,16 +960,16 @@ namespace uBITX_Manager
             this.gbxCustomFilter.TabStop = false;
             this.gbxCustomFilter.Text = "+ Custom Filter";
             // 
-            // btnLPFAssit
+            // btnLPFAssist
             // 
-            this.btnLPFAssit.Location = new System.Drawing.Point(233, 32);
-            this.btnLPFAssit.Name = "btnLPFAssit";
-            this.btnLPFAssit.Size = new System.Drawing.Size(135, 18);
-            this.btnLPFAssit.TabIndex = 183;
-            this.btnLPFAssit.Text = "LPF Assistant";
-            this.btnLPFAssit.UseVisualStyleBackColor = true;
-            this.btnLPFAssit.Visible = false;
-            this.btnLPFAssit.Click += new System.EventHandler(this.btnLPFAssit_Click);
+            this.btnLPFAssist.Location = new System.Drawing.Point(233, 32);
+            this.btnLPFAssist.Name = "btnLPFAssist";
+            this.btnLPFAssist.Size = new System.Drawing.Size(135, 18);
+            this.btnLPFAssist.TabIndex = 183;
+            this.btnLPFAssist.Text = "LPF Assistant";
+            this.btnLPFAssist.UseVisualStyleBackColor = true;
+            this.btnLPFAssist.Visible = false;
+            this.btnLPFAssist.Click += new System.EventHandler(this.btnLPFAssist_Click);
             // 
             // chkD10Filter
             // 
@@ -980,7 +980,7 @@ namespace uBITX_Manager
             this.chkD10Filter.TabIndex = 11;
             this.chkD10Filter.Text = "D10~D13 for Filter Select";
             this.chkD10Filter.UseVisualStyleBackColor = true;
-            this.chkD10Filter.CheckedChanged += new System.EventHandler(this.chkA7Filter_CheckedChanged);
+            this.chkD10Filter.CheckedChanged += new System.EventHandler(this.chkD10Filter_CheckedChanged);
             // 
             // panel18
             // 

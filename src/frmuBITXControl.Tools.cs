@@ -24,7 +24,7 @@ namespace uBITX_Manager
         }
 
         // Reads A0, A1, A2, A3, A6 and A7; with the delay box checked, 5 s later.
-        private void btnGetAdcValue_Click_1(object sender, EventArgs e)
+        private void btnGetAdcValue_Click(object sender, EventArgs e)
         {
             if (chkADCDelay.Checked)
             {

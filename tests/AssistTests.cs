@@ -51,7 +51,7 @@ public class AssistTests
         {
             f.Check("chkF5_A", true);
             f["tbxF6"] = "9";
-            f.Click("btnLPFAssit_Click");
+            f.Click("btnLPFAssist_Click");
             Assert.Equal("7", f["tbxF1"]);
             Assert.True(f.Get<CheckBox>("chkF1_C").Checked);
             Assert.True(f.Get<CheckBox>("chkF2_B").Checked);

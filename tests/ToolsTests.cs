@@ -35,7 +35,7 @@ public class ToolsTests
         using (FormHelper f = RadioTests.Connect(Radio))
         {
             f.Check("chkADCDelay", true);
-            f.Click("btnGetAdcValue_Click_1");
+            f.Click("btnGetAdcValue_Click");
             Assert.False(f.Get<Button>("btnGetAdcValue").Enabled);
             Assert.Equal("", f["tbxADC0"]);
             Wait(() => f["tbxADC7"] != "");
@@ -173,7 +173,7 @@ public class ToolsTests
             Radio.Pause(true);
             f.Click("btnI2CScanner_Click");
             Assert.Contains("No answer", Assert.Single(f.Messages));
-            f.Click("btnGetAdcValue_Click_1");
+            f.Click("btnGetAdcValue_Click");
             Assert.Contains("No answer", Assert.Single(f.Messages));
             f.Click("btnReadExtendADC_Click");
             Assert.Contains("No answer", Assert.Single(f.Messages));
