@@ -113,7 +113,7 @@ namespace uBITX_Manager
                 if (i < 10)
                 {
                     bool Named = InputData[710 + (i * 6)] == 3;
-                    ((CheckBox)Controls.Find("tbxMN" + No, true)[0]).Checked = Named;
+                    ((CheckBox)Controls.Find("chkMN" + No, true)[0]).Checked = Named;
                     SetText("tbxMT" + No, Named ? Encoding.ASCII.GetString(InputData, 710 + (i * 6) + 1, 5).TrimEnd(' ') : "");
                 }
             }

@@ -566,7 +566,7 @@ namespace uBITX_Manager
                 if (i < 10)
                 {
                     String TextData = ((TextBox)gbxChannels.Controls.Find("tbxMT" + (i + 1).ToString().PadLeft(2, '0'), true)[0]).Text.Trim();
-                    if (((CheckBox)gbxChannels.Controls.Find("tbxMN" + (i + 1).ToString().PadLeft(2, '0'), true)[0]).Checked == true && TextData != "")
+                    if (((CheckBox)gbxChannels.Controls.Find("chkMN" + (i + 1).ToString().PadLeft(2, '0'), true)[0]).Checked == true && TextData != "")
                     {
                         // This 4-byte write covers the first name bytes too. The name is written
                         // after it and overwrites bytes 1-3, so this order must stay. If a name is

@@ -27,7 +27,7 @@ public class DecodeTests
         f.FillValid();
         for (Int32 i = 0; i < Boxes.Length; i++) f[Boxes[i]] = Values[i];
         f["tbxbf1"] = "7000"; f["tbxbt1"] = "7300"; f["tbxbt2"] = "14350";
-        f.Check("tbxMN02", true);
+        f.Check("chkMN02", true);
         f.Check("chkUseFilter", true);
         f.Check("chkF3_B", true);
         f.Check("chkCallsignDisplay", true);
@@ -50,7 +50,7 @@ public class DecodeTests
             for (Int32 i = 0; i < Boxes.Length; i++)
                 Assert.Equal(Boxes[i] == "tbxWSPRMessage2" ? Values[i].PadRight(162, '0') : Values[i], f[Boxes[i]]);
             Assert.True(f.Get<CheckBox>("chkF3_B").Checked);
-            Assert.True(f.Get<CheckBox>("tbxMN02").Checked);
+            Assert.True(f.Get<CheckBox>("chkMN02").Checked);
             Assert.True(f.Get<CheckBox>("chkCallsignDisplay").Checked);
 
             f.Click("btnEncode_Click");
