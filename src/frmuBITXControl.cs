@@ -274,7 +274,6 @@ namespace uBITX_Manager
             {
                 UInt32 From;
                 UInt32 To;
-                UInt32 PrevFrom = 0;
                 UInt32 PrevTo = 0;
                 for (Int32 i = 0; i < GroupCount; i++)
                 {
@@ -293,7 +292,6 @@ namespace uBITX_Manager
                         MessageBox.Show("[From] Frequency must be greater than low band [To] Frequency\r\nBand Table " + (i + 1).ToString() + " Row", "Error!!!");
                         return;
                     }
-                    PrevFrom = From;
                     PrevTo = To;
                 }
 
@@ -371,7 +369,7 @@ namespace uBITX_Manager
             }
             // Integer division drops the units digit, so 259 and 250 encode the same. The cap of
             // 60 keeps the magnitude within the 6 low bits.
-            value = (Int32)(value / 10);
+            value = value / 10;
             if (value > 60) value = 60;
             data += (byte)value;
             InputData[359] = data;
@@ -452,9 +450,7 @@ namespace uBITX_Manager
             InputData[237] = (byte)clsCommon.StrToUInt(tbxLevel8.Text);
 
             // Only the low 3 bits are kept, giving a range of 0-7.
-            byte Ret = (byte)clsCommon.StrToUInt(tbxNextionMain.Text);
-            Ret = (byte)(Ret & 7);
-            InputData[770] = Ret;
+            InputData[770] = (byte)(clsCommon.StrToUInt(tbxNextionMain.Text) & 7);
 
 
             // Memory text layout: 800 holds the marker 0x73 and 801 the line count. From 803 comes
@@ -663,8 +659,8 @@ namespace uBITX_Manager
             // There are seven filter entries. Each has a value byte, followed by a byte whose bits
             // 0-6 are set by its checkboxes.
             InputData[49] = (byte)clsCommon.StrToUInt(tbxF1.Text);
-            byte Frequency;
-            Frequency = (byte)((chkF1_A.Checked ? 0x01 : 0) +
+            byte FilterBits;
+            FilterBits = (byte)((chkF1_A.Checked ? 0x01 : 0) +
                 (chkF1_B.Checked ? 0x02 : 0) +
                 (chkF1_C.Checked ? 0x04 : 0) +
                 (chkF1_10.Checked ? 0x08 : 0) +
@@ -672,66 +668,66 @@ namespace uBITX_Manager
                 (chkF1_12.Checked ? 0x20 : 0) +
                 (chkF1_13.Checked ? 0x40 : 0));
 
-            InputData[50] = Frequency;
+            InputData[50] = FilterBits;
             InputData[51] = (byte)clsCommon.StrToUInt(tbxF2.Text);
-            Frequency = (byte)((chkF2_A.Checked ? 0x01 : 0) +
+            FilterBits = (byte)((chkF2_A.Checked ? 0x01 : 0) +
                 (chkF2_B.Checked ? 0x02 : 0) +
                 (chkF2_C.Checked ? 0x04 : 0) +
                 (chkF2_10.Checked ? 0x08 : 0) +
                 (chkF2_11.Checked ? 0x10 : 0) +
                 (chkF2_12.Checked ? 0x20 : 0) +
                 (chkF2_13.Checked ? 0x40 : 0));
-            InputData[52] = Frequency;
+            InputData[52] = FilterBits;
 
             InputData[53] = (byte)clsCommon.StrToUInt(tbxF3.Text);
-            Frequency = (byte)((chkF3_A.Checked ? 0x01 : 0) +
+            FilterBits = (byte)((chkF3_A.Checked ? 0x01 : 0) +
                 (chkF3_B.Checked ? 0x02 : 0) +
                 (chkF3_C.Checked ? 0x04 : 0) +
                 (chkF3_10.Checked ? 0x08 : 0) +
                 (chkF3_11.Checked ? 0x10 : 0) +
                 (chkF3_12.Checked ? 0x20 : 0) +
                 (chkF3_13.Checked ? 0x40 : 0));
-            InputData[54] = Frequency;
+            InputData[54] = FilterBits;
 
             InputData[55] = (byte)clsCommon.StrToUInt(tbxF4.Text);
-            Frequency = (byte)((chkF4_A.Checked ? 0x01 : 0) +
+            FilterBits = (byte)((chkF4_A.Checked ? 0x01 : 0) +
                 (chkF4_B.Checked ? 0x02 : 0) +
                 (chkF4_C.Checked ? 0x04 : 0) +
                 (chkF4_10.Checked ? 0x08 : 0) +
                 (chkF4_11.Checked ? 0x10 : 0) +
                 (chkF4_12.Checked ? 0x20 : 0) +
                 (chkF4_13.Checked ? 0x40 : 0));
-            InputData[56] = Frequency;
+            InputData[56] = FilterBits;
 
             InputData[57] = (byte)clsCommon.StrToUInt(tbxF5.Text);
-            Frequency = (byte)((chkF5_A.Checked ? 0x01 : 0) +
+            FilterBits = (byte)((chkF5_A.Checked ? 0x01 : 0) +
                 (chkF5_B.Checked ? 0x02 : 0) +
                 (chkF5_C.Checked ? 0x04 : 0) +
                 (chkF5_10.Checked ? 0x08 : 0) +
                 (chkF5_11.Checked ? 0x10 : 0) +
                 (chkF5_12.Checked ? 0x20 : 0) +
                 (chkF5_13.Checked ? 0x40 : 0));
-            InputData[58] = Frequency;
+            InputData[58] = FilterBits;
 
             InputData[59] = (byte)clsCommon.StrToUInt(tbxF6.Text);
-            Frequency = (byte)((chkF6_A.Checked ? 0x01 : 0) +
+            FilterBits = (byte)((chkF6_A.Checked ? 0x01 : 0) +
                 (chkF6_B.Checked ? 0x02 : 0) +
                 (chkF6_C.Checked ? 0x04 : 0) +
                 (chkF6_10.Checked ? 0x08 : 0) +
                 (chkF6_11.Checked ? 0x10 : 0) +
                 (chkF6_12.Checked ? 0x20 : 0) +
                 (chkF6_13.Checked ? 0x40 : 0));
-            InputData[60] = Frequency;
+            InputData[60] = FilterBits;
 
             InputData[61] = (byte)clsCommon.StrToUInt(tbxF7.Text);
-            Frequency = (byte)((chkF7_A.Checked ? 0x01 : 0) +
+            FilterBits = (byte)((chkF7_A.Checked ? 0x01 : 0) +
                 (chkF7_B.Checked ? 0x02 : 0) +
                 (chkF7_C.Checked ? 0x04 : 0) +
                 (chkF7_10.Checked ? 0x08 : 0) +
                 (chkF7_11.Checked ? 0x10 : 0) +
                 (chkF7_12.Checked ? 0x20 : 0) +
                 (chkF7_13.Checked ? 0x40 : 0));
-            InputData[62] = Frequency;
+            InputData[62] = FilterBits;
 
             DisplayGrid();
             EncodeComplete = true;
@@ -749,7 +745,7 @@ namespace uBITX_Manager
             for (int i = 0; i < 103; i++)
             {
                 DataRow Row = tblSrc.NewRow();
-                for (int j = 0; j < 10; j++) Row[j] = (byte)InputData[(i * 10) + j];
+                for (int j = 0; j < 10; j++) Row[j] = InputData[(i * 10) + j];
                 tblSrc.Rows.Add(Row);
             }
             // An extra empty row is added when the Linux box is checked.
