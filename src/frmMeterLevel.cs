@@ -24,7 +24,7 @@ namespace uBITX_Manager
         /// 110 and max 250 the span is 140, so row 0 column 1 gives 110 + 140 * 14 / 100 = 129,
         /// since integer division truncates 19.6 to 19.
         /// </summary>
-        public byte[,] TuneSteps =
+        public byte[,] SampleCurves =
         {
                 { 0, 14, 28, 42, 56, 70, 85, 100 },
                 { 0, 10, 20, 35, 50, 60, 75, 100 },
@@ -74,14 +74,14 @@ namespace uBITX_Manager
             Int32 iMaxValue = tBar1.Maximum;
             Int32 iLenValue = iMaxValue - iMinValue;
 
-            tBar1.Value = iMinValue + iLenValue * TuneSteps[index,0] / 100;
-            tBar2.Value = iMinValue + iLenValue * TuneSteps[index,1] / 100;
-            tBar3.Value = iMinValue + iLenValue * TuneSteps[index,2] / 100;
-            tBar4.Value = iMinValue + iLenValue * TuneSteps[index,3] / 100;
-            tBar5.Value = iMinValue + iLenValue * TuneSteps[index,4] / 100;
-            tBar6.Value = iMinValue + iLenValue * TuneSteps[index,5] / 100;
-            tBar7.Value = iMinValue + iLenValue * TuneSteps[index,6] / 100;
-            tBar8.Value = iMinValue + iLenValue * TuneSteps[index,7] / 100;
+            tBar1.Value = iMinValue + iLenValue * SampleCurves[index,0] / 100;
+            tBar2.Value = iMinValue + iLenValue * SampleCurves[index,1] / 100;
+            tBar3.Value = iMinValue + iLenValue * SampleCurves[index,2] / 100;
+            tBar4.Value = iMinValue + iLenValue * SampleCurves[index,3] / 100;
+            tBar5.Value = iMinValue + iLenValue * SampleCurves[index,4] / 100;
+            tBar6.Value = iMinValue + iLenValue * SampleCurves[index,5] / 100;
+            tBar7.Value = iMinValue + iLenValue * SampleCurves[index,6] / 100;
+            tBar8.Value = iMinValue + iLenValue * SampleCurves[index,7] / 100;
         }
 
         private void tBar1_ValueChanged(object sender, EventArgs e)
@@ -209,14 +209,14 @@ namespace uBITX_Manager
 
         private void frmMeterLevel_Shown(object sender, EventArgs e)
         {
-            tBar1.Value = (Int32)RstBytes[0];
-            tBar2.Value = (Int32)RstBytes[1];
-            tBar3.Value = (Int32)RstBytes[2];
-            tBar4.Value = (Int32)RstBytes[3];
-            tBar5.Value = (Int32)RstBytes[4];
-            tBar6.Value = (Int32)RstBytes[5];
-            tBar7.Value = (Int32)RstBytes[6];
-            tBar8.Value = (Int32)RstBytes[7];
+            tBar1.Value = RstBytes[0];
+            tBar2.Value = RstBytes[1];
+            tBar3.Value = RstBytes[2];
+            tBar4.Value = RstBytes[3];
+            tBar5.Value = RstBytes[4];
+            tBar6.Value = RstBytes[5];
+            tBar7.Value = RstBytes[6];
+            tBar8.Value = RstBytes[7];
 
             // A zero threshold leaves the default text of 110 or 250 in place.
             if (tBar1.Value != 0) tbxMinValue.Text = tBar1.Value.ToString();
