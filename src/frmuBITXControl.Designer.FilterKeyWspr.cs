@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Net.Sockets;
 using System.IO.Ports;
 
 namespace uBITX_Manager

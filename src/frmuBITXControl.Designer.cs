@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Dynamic;
-using System.Diagnostics.Tracing;
-using System.Security.Cryptography.X509Certificates;
 
 namespace uBITX_Manager
 {

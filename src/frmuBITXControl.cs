@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Microsoft.Win32;
 
 namespace uBITX_Manager
 {
